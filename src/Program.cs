@@ -1,0 +1,40 @@
+using System;
+using Microsoft.Win32;
+
+
+namespace GetVersion
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            int typeVersion = 10;
+            // int.Parse throws when GetOSVersion returns null after a registry failure or an empty
+            // string when CurrentBuild is absent, so the tool then ends with an exception instead
+            // of printing.
+            int cache = int.Parse(GetOSVersion());
+            if (cache >= 22000) 
+            {
+                typeVersion = 11;
+            }
+            Console.WriteLine("{0}", typeVersion);
+      
+        }
+        static string GetOSVersion()
+        {
+            string ret = null;
+            try
+            {
+                // Choosing the 64-bit view on 64-bit systems keeps a 32-bit process from being
+                // redirected to the WOW6432Node copy of the key.
+                RegistryView view = Environment.Is64BitOperatingSystem ? RegistryView.Registry64 : RegistryView.Registry32;
+                RegistryKey subkey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, view);
+                ret = subkey.OpenSubKey(@"SOFTWARE\Microsoft\Windows NT\CurrentVersion").GetValue("CurrentBuild", "").ToString();
+                subkey.Close();
+            }
+            catch
+            { }
+            return ret;
+        }
+    }
+}
