@@ -9,10 +9,7 @@ namespace GetVersion
         static void Main(string[] args)
         {
             int typeVersion = 10;
-            // int.Parse throws when GetOSVersion returns null after a registry failure or an empty
-            // string when CurrentBuild is absent, so the tool then ends with an exception instead
-            // of printing.
-            int cache = int.Parse(GetOSVersion());
+            int.TryParse(GetOSVersion(), out int cache);
             if (cache >= 22000) 
             {
                 typeVersion = 11;
