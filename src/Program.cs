@@ -8,13 +8,13 @@ namespace GetVersion
     {
         static void Main(string[] args)
         {
-            int typeVersion = 10;
-            int.TryParse(GetOSVersion(), out int cache);
-            if (cache >= 22000) 
+            int majorVersion = 10;
+            int.TryParse(GetOSVersion(), out int currentBuild);
+            if (currentBuild >= 22000) 
             {
-                typeVersion = 11;
+                majorVersion = 11;
             }
-            Console.WriteLine("{0}", typeVersion);
+            Console.WriteLine("{0}", majorVersion);
       
         }
         static string GetOSVersion()
