@@ -25,9 +25,9 @@ namespace GetVersion
                 // Choosing the 64-bit view on 64-bit systems keeps a 32-bit process from being
                 // redirected to the WOW6432Node copy of the key.
                 RegistryView view = Environment.Is64BitOperatingSystem ? RegistryView.Registry64 : RegistryView.Registry32;
-                RegistryKey subkey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, view);
-                ret = subkey.OpenSubKey(@"SOFTWARE\Microsoft\Windows NT\CurrentVersion").GetValue("CurrentBuild", "").ToString();
-                subkey.Close();
+                RegistryKey baseKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, view);
+                ret = baseKey.OpenSubKey(@"SOFTWARE\Microsoft\Windows NT\CurrentVersion").GetValue("CurrentBuild", "").ToString();
+                baseKey.Close();
             }
             catch
             { }
